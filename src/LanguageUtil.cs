@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class LanguageUtil
+{
+    static string mCurrentSuffix;
+    /// <summary>
+    /// Reads the system language on every call; only "kr" or "default" is returned.
+    /// </summary>
+    public static string GetSuffix()
+    {
+        SystemLanguage sl = Application.systemLanguage;
+        if ( sl == SystemLanguage.Korean)
+        {
+            mCurrentSuffix = "kr";
+        }
+        else
+        {
+            mCurrentSuffix = "default";
+        }
+
+        return mCurrentSuffix;
+    }
+}
