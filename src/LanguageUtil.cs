@@ -8,8 +8,7 @@ public class LanguageUtil
     /// </summary>
     public static string GetSuffix()
     {
-        SystemLanguage sl = Application.systemLanguage;
-        if ( sl == SystemLanguage.Korean)
+        if ( Application.systemLanguage == SystemLanguage.Korean)
         {
             mCurrentSuffix = "kr";
         }
