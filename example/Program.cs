@@ -5,6 +5,6 @@ using UnityEngine.UI;
 
 GameObject go = new GameObject();
 Text text = go.AddComponent<Text>();
-PTTextFont font = go.AddComponent<PTTextFont>();
-typeof(PTTextFont).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(font, null);
+PTTextFont textFont = go.AddComponent<PTTextFont>();
+typeof(PTTextFont).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(textFont, null);
 System.Console.WriteLine(text.font?.name ?? "no font");
